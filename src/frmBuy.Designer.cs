@@ -105,6 +105,7 @@ namespace DrugStore
             this.dgSale.Size = new System.Drawing.Size(598, 298);
             this.dgSale.TabIndex = 2;
             this.dgSale.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgSale_DataError);
+            this.dgSale.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(ComboBoxColumnText.Format);
             // 
             // fIdDataGridViewTextBoxColumn
             // 
@@ -117,15 +118,15 @@ namespace DrugStore
             // fxProducerDataGridViewTextBoxColumn
             // 
             this.fxProducerDataGridViewTextBoxColumn.DataPropertyName = "fxProducer";
-            this.fxProducerDataGridViewTextBoxColumn.DataSource = this.dsProducer;
-            this.fxProducerDataGridViewTextBoxColumn.DisplayMember = "tblProducers.fName";
+            this.fxProducerDataGridViewTextBoxColumn.DataSource = this.dsProducer.tblProducers;
+            this.fxProducerDataGridViewTextBoxColumn.DisplayMember = "fName";
             this.fxProducerDataGridViewTextBoxColumn.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.Nothing;
             this.fxProducerDataGridViewTextBoxColumn.HeaderText = "تولید کننده";
             this.fxProducerDataGridViewTextBoxColumn.Name = "fxProducerDataGridViewTextBoxColumn";
             this.fxProducerDataGridViewTextBoxColumn.ReadOnly = true;
             this.fxProducerDataGridViewTextBoxColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.fxProducerDataGridViewTextBoxColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.fxProducerDataGridViewTextBoxColumn.ValueMember = "tblProducers.fId";
+            this.fxProducerDataGridViewTextBoxColumn.ValueMember = "fId";
             // 
             // dsProducer
             // 
@@ -191,15 +192,15 @@ namespace DrugStore
             // cmbProducer
             // 
             this.cmbProducer.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.tblBuyBindingSource, "fxProducer", true));
-            this.cmbProducer.DataSource = this.dsProducer;
-            this.cmbProducer.DisplayMember = "tblProducers.fName";
+            this.cmbProducer.DataSource = this.dsProducer.tblProducers;
+            this.cmbProducer.DisplayMember = "fName";
             this.cmbProducer.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbProducer.FormattingEnabled = true;
             this.cmbProducer.Location = new System.Drawing.Point(393, 64);
             this.cmbProducer.Name = "cmbProducer";
             this.cmbProducer.Size = new System.Drawing.Size(148, 21);
             this.cmbProducer.TabIndex = 26;
-            this.cmbProducer.ValueMember = "tblProducers.fId";
+            this.cmbProducer.ValueMember = "fId";
             // 
             // btnAccept
             // 

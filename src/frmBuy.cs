@@ -22,8 +22,8 @@ namespace DrugStore
         
         private void frmBuy_Load(object sender, EventArgs e)
         {
-            this.tblBuyTableAdapter.Fill(this.dsBuy.tblBuy);
             this.tblProducersTableAdapter.Fill(this.dsProducer.tblProducers);
+            this.tblBuyTableAdapter.Fill(this.dsBuy.tblBuy);
             this.tblBuyDetailTableAdapter.Fill(this.dsBuy.tblBuyDetail);
         }
 
@@ -35,8 +35,10 @@ namespace DrugStore
             if (btnNew.Text == "جدید")
             {
                 tblBuyBindingSource.AddNew();
+                tblBuyBindingSource.MoveLast();
                 ShowBtn(DataMode.New);
                 txtDate.Text = PersianDate.Now.ToString("d");
+                txtDate.DataBindings["Text"].WriteValue();
             }
             else
             {
@@ -80,6 +82,8 @@ namespace DrugStore
                     // under the placeholder id "0". The detail rows are therefore saved only after
                     // this loop.
                     String id = tblBuyTableAdapter.GetMaxGenId().Value.ToString();
+                    // Only the items entered under "0" are listed, even when the items window last showed a saved purchase.
+                    BuyDetail.tblBuyDetailBindingSource.Filter = "fxBuy = '0'";
                     // The loop runs from the last row down because changing fxBuy drops a row from
                     // the "fxBuy = '0'" filter, which shrinks the list and shifts the later
                     // indexes.

@@ -215,6 +215,7 @@ namespace DrugStore
             if (btnNew.Text == "جدید")
             {
                 tblInsuranceBindingSource.AddNew();
+                tblInsuranceBindingSource.MoveLast();
                 txtInsurance.Focus();
                 ShowBtn(DataMode.New);
             }

@@ -1,0 +1,9 @@
+namespace DrugStore
+{
+    public enum DataMode
+    {
+        New,
+        Edit,
+        None
+    }
+}
