@@ -60,7 +60,11 @@ namespace DrugStore
                 adapter.UpdateCommand = Command(connection, columns, "fId", "UPDATE " + table + " SET "
                     + string.Join(", ", columns.Select(c => c + " = @" + c)) + " WHERE fId = @fId");
                 adapter.DeleteCommand = Command(connection, new string[0], "fId", "DELETE FROM " + table + " WHERE fId = @fId");
-                return adapter.Update(dataTable);
+                int saved = adapter.Update(dataTable);
+                // Mono's DataView lists a committed new row twice, and its grid shows an empty row, until the
+                // table's changes are accepted as a whole.
+                dataTable.AcceptChanges();
+                return saved;
             }
         }
 

@@ -230,9 +230,9 @@ namespace DrugStore
 
         private void btnAccept_Click(object sender, EventArgs e)
         {
-            // int.Parse throws on an empty or non-numeric percent, so the bounds check never runs
-            // for such input; negative values pass since only the upper limit is tested.
-            if (int.Parse(txtPercent.Text) < 100)
+            // An empty, non-numeric or negative percent gets the same warning as one of 100 or more.
+            int percent;
+            if (int.TryParse(txtPercent.Text, out percent) && percent >= 0 && percent < 100)
             {
                 if (txtInsurance.Text != "")
                 {
