@@ -292,10 +292,10 @@ namespace DrugStore
 
         private void frmInsurance_Load(object sender, EventArgs e)
         {
-            this.tblInsuranceTableAdapter.Fill(this.dsInsurance.tblInsurance);
             // Rows whose fName is exactly "..." are hidden from the grid and text boxes but stay
             // in the dataset.
             this.tblInsuranceBindingSource.Filter = "fName <> '...'";
+            this.tblInsuranceTableAdapter.Fill(this.dsInsurance.tblInsurance);
         }
     }
 }

@@ -11,6 +11,7 @@ namespace DrugStore.Tests
         {
             frmInsurance form = Open<frmInsurance>();
             Assert.Equal(0, ((DataGridView)form.Controls["tblInsuranceDataGridView"]).Rows.Count);
+            Assert.Equal("", form.Controls["txtInsurance"].Text);
             Click(form, "btnNew");
             Assert.Equal("انصراف", form.Controls["btnNew"].Text);
             Type(form, "txtInsurance", "تامین اجتماعی");

@@ -105,6 +105,8 @@ namespace CrystalDecisions.Windows.Forms
             ReadOnly = true;
             ScrollBars = ScrollBars.Both;
             WordWrap = false;
+            RightToLeft = RightToLeft.No;
+            TabStop = false;
         }
 
         public object ReportSource
