@@ -115,11 +115,11 @@ namespace CrystalDecisions.Windows.Forms
             set
             {
                 reportSource = value;
-                Text = value == null ? "" : Show((ReportDocument)value);
+                Text = value == null ? "" : Describe((ReportDocument)value);
             }
         }
 
-        static string Show(ReportDocument report)
+        static string Describe(ReportDocument report)
         {
             var text = new StringBuilder();
             foreach (IParameterField field in report.DataDefinition.ParameterFields)
