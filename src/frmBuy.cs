@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using System.Windows.Forms;
 using FarsiLibrary.Utils;
 
@@ -115,6 +116,12 @@ namespace DrugStore
                 }
                 
             }
+            catch (Exception ex) when (ex is DbException || ex is DBConcurrencyException)
+            {
+                // The database refused the delete: the purchase is put back and the reason is shown.
+                dsBuy.tblBuy.RejectChanges();
+                MessageBox.Show("حذف انجام نشد\n" + ex.Message, "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             catch { }
         }
 
@@ -149,6 +156,8 @@ namespace DrugStore
             }
             else
             {
+                if (dgSale.CurrentRow == null)
+                    return;
                 BuyDetail.BuyId = dgSale.CurrentRow.Cells[0].Value.ToString();
                 BuyDetail.tblBuyDetailBindingSource.Filter = "fxBuy = '" + BuyDetail.BuyId + "'";
             }
@@ -166,6 +175,8 @@ namespace DrugStore
 
         private void btnFactor_Click(object sender, EventArgs e)
         {
+            if (dgSale.CurrentRow == null)
+                return;
             frmReportBuy_Detail f = new frmReportBuy_Detail();
             f.showReport(dgSale.CurrentRow.Cells[0].Value.ToString());
             f.Show();

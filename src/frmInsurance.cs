@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
+using System.Data.Common;
 using System.Drawing;
 
 namespace DrugStore
@@ -265,11 +266,16 @@ namespace DrugStore
                 if (MessageBox.Show("آیا مایل به حذف بیمه مورد نظر می باشید ؟", "هشدار", MessageBoxButtons.YesNo,
                             MessageBoxIcon.Exclamation) == DialogResult.Yes)
                 {
-                    // The row is removed locally first; Update then sends the delete. Any failure
-                    // is swallowed by the empty catch, leaving no message.
+                    // The row is removed locally first; Update then sends the delete. When the
+                    // database refuses it, the row is put back and the reason is shown.
                     tblInsuranceBindingSource.RemoveCurrent();
                     this.tblInsuranceTableAdapter.Update(this.dsInsurance);
                 }
+            }
+            catch (Exception ex) when (ex is DbException || ex is DBConcurrencyException)
+            {
+                dsInsurance.RejectChanges();
+                MessageBox.Show("حذف انجام نشد\n" + ex.Message, "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch { };
         }

@@ -58,6 +58,9 @@ namespace DrugStore.Tests
         public void NewPurchaseSavesItsItemsUnderItsNewIdWithTheirTotalAndRaisedStock()
         {
             frmBuy form = Open<frmBuy>();
+            // With no purchase in the list there is nothing to show the items of.
+            Click(form, "btnDrugList");
+            Assert.Empty(form.OwnedForms);
             Click(form, "btnNew");
             string today = PersianDate.Now.ToString("d");
             Assert.Equal(today, form.Controls["txtDate"].Text);
@@ -153,11 +156,16 @@ namespace DrugStore.Tests
             Click(form, "btnDelete", DialogResult.Yes);
             Assert.Equal("1403/05/01", Scalar("SELECT string_agg(fDate, ',') FROM tblBuy"));
             Assert.Equal("1:1:1:10", ItemsInDatabase());
+            // Deleted meanwhile from another window: the failed delete is reported.
+            Execute("DELETE FROM tblBuy");
+            Assert.Equal(new[] { "هشدار", "خطا" }, Click(form, "btnDelete", DialogResult.Yes));
         }
 
         [Fact]
         public void InvoiceShowsTheSelectedPurchaseAndItsItemsOnly()
         {
+            // With no purchase in the list no invoice opens (Single below).
+            Click(Open<frmBuy>(), "btnFactor");
             Execute("INSERT INTO tblBuy (fxProducer, fDate, fTotalPrice, fAgent) VALUES (1, '1403/05/01', 10, 'علی'), (2, '1403/06/02', 770, 'رضا');"
                 + "INSERT INTO tblBuyDetail (fxBuy, fxDrug, fCount, fPrice) VALUES (1, 1, 1, 10), (2, 2, 7, 100), (2, 3, 1, 70)");
             frmBuy form = Open<frmBuy>();

@@ -27,12 +27,15 @@ namespace DrugStore.Tests
         [Fact]
         public void DeletesTheSelectedInsuranceOnlyAfterConfirmation()
         {
-            Execute("INSERT INTO tblInsurance (fName, fPercent) VALUES ('آزاد', 30)");
+            Execute("INSERT INTO tblInsurance (fName, fPercent) VALUES ('آزاد', 30), ('دی', 20)");
             frmInsurance form = Open<frmInsurance>();
             Assert.Equal(new[] { "هشدار" }, Click(form, "btnDelete", DialogResult.No));
-            Assert.Equal(2L, Scalar("SELECT COUNT(*) FROM tblInsurance"));
+            Assert.Equal(3L, Scalar("SELECT COUNT(*) FROM tblInsurance"));
             Click(form, "btnDelete", DialogResult.Yes);
-            Assert.Equal("...", Scalar("SELECT string_agg(fName, ',') FROM tblInsurance"));
+            Assert.Equal("...,دی", Scalar("SELECT string_agg(fName, ',' ORDER BY fId) FROM tblInsurance"));
+            // Deleted meanwhile from another window: the failed delete is reported.
+            Execute("DELETE FROM tblInsurance WHERE fName = 'دی'");
+            Assert.Equal(new[] { "هشدار", "خطا" }, Click(form, "btnDelete", DialogResult.Yes));
         }
 
         [Fact]
