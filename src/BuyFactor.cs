@@ -165,8 +165,7 @@ namespace DrugStore
 
         public virtual string GetCustomizedCacheKey(global::CrystalDecisions.Shared.RequestContext request)
         {
-            string key = null;
-            return key;
+            return null;
         }
     }
 }
