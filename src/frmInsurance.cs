@@ -226,7 +226,7 @@ namespace DrugStore
                 // saved state.
                 tblInsuranceBindingSource.CancelEdit();
                 ShowBtn(DataMode.None);
-            };
+            }
         }
 
         private void btnAccept_Click(object sender, EventArgs e)
@@ -256,7 +256,7 @@ namespace DrugStore
                 MessageBox.Show("درصد بیمه نباید از 100 تجاوز کند  ", "خطا", MessageBoxButtons.OK,
                         MessageBoxIcon.Exclamation);
                 return;
-            };
+            }
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
@@ -277,7 +277,7 @@ namespace DrugStore
                 dsInsurance.RejectChanges();
                 MessageBox.Show("حذف انجام نشد\n" + ex.Message, "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            catch { };
+            catch { }
         }
 
         void ShowBtn(DataMode Mode)
