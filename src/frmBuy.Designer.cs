@@ -16,7 +16,7 @@ namespace DrugStore
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.dgSale = new System.Windows.Forms.DataGridView();
+            this.dgBuy = new System.Windows.Forms.DataGridView();
             this.fIdDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fxProducerDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.dsProducer = new DrugStore.DsProducer();
@@ -41,7 +41,7 @@ namespace DrugStore
             System.Windows.Forms.Label fBuyerNameLabel = new System.Windows.Forms.Label();
             System.Windows.Forms.Label fTotalPriceLabel = new System.Windows.Forms.Label();
             System.Windows.Forms.Label fBuyerPayLabel = new System.Windows.Forms.Label();
-            ((System.ComponentModel.ISupportInitialize)(this.dgSale)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgBuy)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsProducer)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblBuyBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsBuy)).BeginInit();
@@ -83,29 +83,29 @@ namespace DrugStore
             fBuyerPayLabel.TabIndex = 25;
             fBuyerPayLabel.Text = "نماینده :";
             // 
-            // dgSale
+            // dgBuy
             // 
-            this.dgSale.AllowUserToAddRows = false;
-            this.dgSale.AllowUserToDeleteRows = false;
-            this.dgSale.AllowUserToResizeRows = false;
-            this.dgSale.AutoGenerateColumns = false;
-            this.dgSale.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.dgSale.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dgBuy.AllowUserToAddRows = false;
+            this.dgBuy.AllowUserToDeleteRows = false;
+            this.dgBuy.AllowUserToResizeRows = false;
+            this.dgBuy.AutoGenerateColumns = false;
+            this.dgBuy.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgBuy.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.fIdDataGridViewTextBoxColumn,
             this.fxProducerDataGridViewTextBoxColumn,
             this.fDateDataGridViewTextBoxColumn,
             this.fTotalPriceDataGridViewTextBoxColumn,
             this.fAgentDataGridViewTextBoxColumn});
-            this.dgSale.DataSource = this.tblBuyBindingSource;
-            this.dgSale.Location = new System.Drawing.Point(10, 166);
-            this.dgSale.Name = "dgSale";
-            this.dgSale.ReadOnly = true;
-            this.dgSale.RowHeadersVisible = false;
-            this.dgSale.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgSale.Size = new System.Drawing.Size(598, 298);
-            this.dgSale.TabIndex = 2;
-            this.dgSale.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgSale_DataError);
-            this.dgSale.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(ComboBoxColumnText.Format);
+            this.dgBuy.DataSource = this.tblBuyBindingSource;
+            this.dgBuy.Location = new System.Drawing.Point(10, 166);
+            this.dgBuy.Name = "dgBuy";
+            this.dgBuy.ReadOnly = true;
+            this.dgBuy.RowHeadersVisible = false;
+            this.dgBuy.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgBuy.Size = new System.Drawing.Size(598, 298);
+            this.dgBuy.TabIndex = 2;
+            this.dgBuy.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgBuy_DataError);
+            this.dgBuy.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(ComboBoxColumnText.Format);
             // 
             // fIdDataGridViewTextBoxColumn
             // 
@@ -282,7 +282,7 @@ namespace DrugStore
             this.Controls.Add(fDateLabel);
             this.Controls.Add(fBuyerNameLabel);
             this.Controls.Add(this.txtDate);
-            this.Controls.Add(this.dgSale);
+            this.Controls.Add(this.dgBuy);
             this.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
@@ -292,7 +292,7 @@ namespace DrugStore
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "خرید دارو";
             this.Load += new System.EventHandler(this.frmBuy_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.dgSale)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgBuy)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsProducer)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblBuyBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsBuy)).EndInit();
@@ -300,7 +300,7 @@ namespace DrugStore
             this.PerformLayout();
         }
 
-        private System.Windows.Forms.DataGridView dgSale;
+        private System.Windows.Forms.DataGridView dgBuy;
         private System.Windows.Forms.TextBox txtDate;
         public System.Windows.Forms.TextBox txtTotalPrice;
         private System.Windows.Forms.TextBox txtAgent;

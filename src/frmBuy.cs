@@ -156,9 +156,9 @@ namespace DrugStore
             }
             else
             {
-                if (dgSale.CurrentRow == null)
+                if (dgBuy.CurrentRow == null)
                     return;
-                BuyDetail.BuyId = dgSale.CurrentRow.Cells[0].Value.ToString();
+                BuyDetail.BuyId = dgBuy.CurrentRow.Cells[0].Value.ToString();
                 BuyDetail.tblBuyDetailBindingSource.Filter = "fxBuy = '" + BuyDetail.BuyId + "'";
             }
             BuyDetail.Owner = this;
@@ -166,7 +166,7 @@ namespace DrugStore
             BuyDetail.SetTotalPrice();
         }
 
-        private void dgSale_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        private void dgBuy_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             // Grid display errors, such as a producer id that is not in the list, are suppressed
             // rather than shown in a dialog.
@@ -175,10 +175,10 @@ namespace DrugStore
 
         private void btnFactor_Click(object sender, EventArgs e)
         {
-            if (dgSale.CurrentRow == null)
+            if (dgBuy.CurrentRow == null)
                 return;
             frmReportBuy_Detail f = new frmReportBuy_Detail();
-            f.showReport(dgSale.CurrentRow.Cells[0].Value.ToString());
+            f.showReport(dgBuy.CurrentRow.Cells[0].Value.ToString());
             f.Show();
         }
         

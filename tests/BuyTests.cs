@@ -15,7 +15,7 @@ namespace DrugStore.Tests
 
         static void Select(frmBuy form, int row)
         {
-            DataGridView grid = (DataGridView)form.Controls["dgSale"];
+            DataGridView grid = (DataGridView)form.Controls["dgBuy"];
             grid.CurrentCell = grid.Rows[row].Cells[1];
         }
 
@@ -48,7 +48,7 @@ namespace DrugStore.Tests
         {
             Execute("INSERT INTO tblBuy (fxProducer, fDate, fTotalPrice, fAgent) VALUES (2, '1403/05/01', 5000, 'علی')");
             frmBuy form = Open<frmBuy>();
-            DataGridViewRow row = ((DataGridView)form.Controls["dgSale"]).Rows.Cast<DataGridViewRow>().Single();
+            DataGridViewRow row = ((DataGridView)form.Controls["dgBuy"]).Rows.Cast<DataGridViewRow>().Single();
             Assert.Equal(new object[] { "تولیدی زاگرس", "1403/05/01", "5000", "علی" }, row.Cells.Cast<DataGridViewCell>().Skip(1).Select(c => c.FormattedValue));
             Assert.Equal(2, ((ComboBox)form.Controls["cmbProducer"]).Items.Count);
             Assert.Equal("تولیدی زاگرس", form.Controls["cmbProducer"].Text);
@@ -86,7 +86,7 @@ namespace DrugStore.Tests
             frmBuy form = Open<frmBuy>();
             Click(form, "btnNew");
             Click(form, "btnNew");
-            Assert.Equal(0, ((DataGridView)form.Controls["dgSale"]).Rows.Count);
+            Assert.Equal(0, ((DataGridView)form.Controls["dgBuy"]).Rows.Count);
             Click(form, "btnNew");
             Choose(form, "cmbProducer", 0);
             AddItem(Items(form), 0, "5", "10");
