@@ -38,9 +38,9 @@ namespace DrugStore
             this.tblBuyDetailTableAdapter = new DrugStore.DsBuyTableAdapters.tblBuyDetailTableAdapter();
             this.btnFactor = new System.Windows.Forms.Button();
             System.Windows.Forms.Label fDateLabel = new System.Windows.Forms.Label();
-            System.Windows.Forms.Label fBuyerNameLabel = new System.Windows.Forms.Label();
+            System.Windows.Forms.Label fxProducerLabel = new System.Windows.Forms.Label();
             System.Windows.Forms.Label fTotalPriceLabel = new System.Windows.Forms.Label();
-            System.Windows.Forms.Label fBuyerPayLabel = new System.Windows.Forms.Label();
+            System.Windows.Forms.Label fAgentLabel = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.dgBuy)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsProducer)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblBuyBindingSource)).BeginInit();
@@ -56,14 +56,14 @@ namespace DrugStore
             fDateLabel.TabIndex = 7;
             fDateLabel.Text = "تاریخ :";
             // 
-            // fBuyerNameLabel
+            // fxProducerLabel
             // 
-            fBuyerNameLabel.AutoSize = true;
-            fBuyerNameLabel.Location = new System.Drawing.Point(543, 67);
-            fBuyerNameLabel.Name = "fBuyerNameLabel";
-            fBuyerNameLabel.Size = new System.Drawing.Size(48, 13);
-            fBuyerNameLabel.TabIndex = 4;
-            fBuyerNameLabel.Text = "فروشنده";
+            fxProducerLabel.AutoSize = true;
+            fxProducerLabel.Location = new System.Drawing.Point(543, 67);
+            fxProducerLabel.Name = "fxProducerLabel";
+            fxProducerLabel.Size = new System.Drawing.Size(48, 13);
+            fxProducerLabel.TabIndex = 4;
+            fxProducerLabel.Text = "فروشنده";
             // 
             // fTotalPriceLabel
             // 
@@ -74,14 +74,14 @@ namespace DrugStore
             fTotalPriceLabel.TabIndex = 9;
             fTotalPriceLabel.Text = "قیمت کلی :";
             // 
-            // fBuyerPayLabel
+            // fAgentLabel
             // 
-            fBuyerPayLabel.AutoSize = true;
-            fBuyerPayLabel.Location = new System.Drawing.Point(271, 68);
-            fBuyerPayLabel.Name = "fBuyerPayLabel";
-            fBuyerPayLabel.Size = new System.Drawing.Size(45, 13);
-            fBuyerPayLabel.TabIndex = 25;
-            fBuyerPayLabel.Text = "نماینده :";
+            fAgentLabel.AutoSize = true;
+            fAgentLabel.Location = new System.Drawing.Point(271, 68);
+            fAgentLabel.Name = "fAgentLabel";
+            fAgentLabel.Size = new System.Drawing.Size(45, 13);
+            fAgentLabel.TabIndex = 25;
+            fAgentLabel.Text = "نماینده :";
             // 
             // dgBuy
             // 
@@ -275,12 +275,12 @@ namespace DrugStore
             this.Controls.Add(this.btnDelete);
             this.Controls.Add(this.btnNew);
             this.Controls.Add(this.cmbProducer);
-            this.Controls.Add(fBuyerPayLabel);
+            this.Controls.Add(fAgentLabel);
             this.Controls.Add(this.txtAgent);
             this.Controls.Add(fTotalPriceLabel);
             this.Controls.Add(this.txtTotalPrice);
             this.Controls.Add(fDateLabel);
-            this.Controls.Add(fBuyerNameLabel);
+            this.Controls.Add(fxProducerLabel);
             this.Controls.Add(this.txtDate);
             this.Controls.Add(this.dgBuy);
             this.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
