@@ -18,7 +18,7 @@ namespace DrugStore
             this.components = new System.ComponentModel.Container();
             this.dgBuy = new System.Windows.Forms.DataGridView();
             this.fIdDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.fxProducerDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.fxProducerDataGridViewComboBoxColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.dsProducer = new DrugStore.DsProducer();
             this.fDateDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fTotalPriceDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -92,7 +92,7 @@ namespace DrugStore
             this.dgBuy.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dgBuy.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.fIdDataGridViewTextBoxColumn,
-            this.fxProducerDataGridViewTextBoxColumn,
+            this.fxProducerDataGridViewComboBoxColumn,
             this.fDateDataGridViewTextBoxColumn,
             this.fTotalPriceDataGridViewTextBoxColumn,
             this.fAgentDataGridViewTextBoxColumn});
@@ -115,18 +115,18 @@ namespace DrugStore
             this.fIdDataGridViewTextBoxColumn.ReadOnly = true;
             this.fIdDataGridViewTextBoxColumn.Visible = false;
             // 
-            // fxProducerDataGridViewTextBoxColumn
+            // fxProducerDataGridViewComboBoxColumn
             // 
-            this.fxProducerDataGridViewTextBoxColumn.DataPropertyName = "fxProducer";
-            this.fxProducerDataGridViewTextBoxColumn.DataSource = this.dsProducer.tblProducers;
-            this.fxProducerDataGridViewTextBoxColumn.DisplayMember = "fName";
-            this.fxProducerDataGridViewTextBoxColumn.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.Nothing;
-            this.fxProducerDataGridViewTextBoxColumn.HeaderText = "تولید کننده";
-            this.fxProducerDataGridViewTextBoxColumn.Name = "fxProducerDataGridViewTextBoxColumn";
-            this.fxProducerDataGridViewTextBoxColumn.ReadOnly = true;
-            this.fxProducerDataGridViewTextBoxColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.fxProducerDataGridViewTextBoxColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.fxProducerDataGridViewTextBoxColumn.ValueMember = "fId";
+            this.fxProducerDataGridViewComboBoxColumn.DataPropertyName = "fxProducer";
+            this.fxProducerDataGridViewComboBoxColumn.DataSource = this.dsProducer.tblProducers;
+            this.fxProducerDataGridViewComboBoxColumn.DisplayMember = "fName";
+            this.fxProducerDataGridViewComboBoxColumn.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.Nothing;
+            this.fxProducerDataGridViewComboBoxColumn.HeaderText = "تولید کننده";
+            this.fxProducerDataGridViewComboBoxColumn.Name = "fxProducerDataGridViewComboBoxColumn";
+            this.fxProducerDataGridViewComboBoxColumn.ReadOnly = true;
+            this.fxProducerDataGridViewComboBoxColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.fxProducerDataGridViewComboBoxColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.fxProducerDataGridViewComboBoxColumn.ValueMember = "fId";
             // 
             // dsProducer
             // 
@@ -314,7 +314,7 @@ namespace DrugStore
         private DsProducer dsProducer;
         private DrugStore.DsProducerTableAdapters.tblProducersTableAdapter tblProducersTableAdapter;
         private System.Windows.Forms.DataGridViewTextBoxColumn fIdDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewComboBoxColumn fxProducerDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewComboBoxColumn fxProducerDataGridViewComboBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn fDateDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn fTotalPriceDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn fAgentDataGridViewTextBoxColumn;
